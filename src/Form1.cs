@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PeriodicTiming
+{
+    class Form1 : Form
+    {
+    }
+}
