@@ -8,7 +8,7 @@ namespace PeriodicTiming
     {
         private static bool RoughlyEquals(DateTime time, DateTime timeWithWindow, int windowInSeconds, int frequencyInSeconds)
         {
-            var diff = (long)(timeWithWindow - time).TotalSeconds;
+            var diff = Math.Abs((long)(timeWithWindow - time).TotalSeconds);
             diff %= frequencyInSeconds;
             // Folds a remainder close to a full period back toward zero, e.g. period 60, remainder
             // 58 becomes 2.
